@@ -339,6 +339,68 @@ namespace Eturan
 			Picture1.Cursor = Cursors.Default;
 		}
 		
+		private void Command2_Click(System.Object eventSender, System.EventArgs eventArgs)
+		{
+			short i = Convert.ToInt16(Combo2.SelectedIndex * 2 - 1);
+			
+			CommonDialog1Save.FileName = Module1.LoDT[i].Thimei + ".csv";
+			CommonDialog1Save.Filter = "CSV (*.csv)|*.csv";
+			if (CommonDialog1Save.ShowDialog() != DialogResult.OK)
+				return;
+			
+			JidoEturan(CommonDialog1Save.FileName);
+		}
+		
+		/// <summary>
+		///     自動閲覧：StaDey(0)からStaDey(1)までの毎日の表をCSVに保存
+		/// </summary>
+		/// <param name="FileName">保存先</param>
+		public void JidoEturan(string FileName)
+		{
+			short i = Convert.ToInt16(Combo2.SelectedIndex * 2 - 1);
+			string Moji;
+			string Gyo;
+			string URLs;
+			int[] Ugoki = new int[3];
+			DateTime Hi;
+			const string DataGyo = "<tr class=\"mtx\" style=\"text-align:right;\">";
+			
+			Picture1.Cursor = Cursors.WaitCursor;
+			StreamWriter Fil = new StreamWriter(FileName, false, Encoding.GetEncoding("shift_jis"));
+			for (Hi = StaDey[0]; DateTime.Compare(Hi, StaDey[1]) <= 0; Hi = Hi.AddDays(1))
+			{
+				Label7.Text = Support.Format(Hi, "yyyy/mm/dd");
+				Label7.Refresh();
+				URLs = "http://www.data.jma.go.jp/obd/stats/etrn/view/" + (Option2[Conversions.ToShort("1")].Checked ? "10min" : "hourly") + "_";
+				if ((Module1.LoDT[i].Flg & 1) == 1)
+					URLs = URLs + "s1.php?prec_no=" + Conversions.ToString(Module1.LoDT[i].prNo) + "&block_no=" + Conversions.ToString(Module1.LoDT[i].No);
+				else
+				{
+					URLs = URLs + "a1.php?prec_no=" + Conversions.ToString(Module1.LoDT[i].prNo) + "&block_no=" + Support.Format(Module1.LoDT[i].No, "0000");
+				}
+				URLs = URLs + "&year=" + Conversions.ToString(Hi.Year) + "&month=" + Conversions.ToString(Hi.Month) + "&day=" + Conversions.ToString(Hi.Day) + "&view=";
+				Moji = Module1.Inet_Str(URLs);
+				
+				Ugoki[0] = Strings.InStr(Moji, DataGyo, CompareMethod.Binary);
+				while (Ugoki[0] > 0)
+				{
+					Ugoki[2] = Strings.InStr(Ugoki[0], Moji, "</tr>", CompareMethod.Binary);
+					Gyo = Support.Format(Hi, "yyyy/mm/dd");
+					Ugoki[1] = Strings.InStr(Ugoki[0], Moji, "<td", CompareMethod.Binary);
+					while (Ugoki[1] > 0 && Ugoki[1] < Ugoki[2])
+					{
+						Ugoki[1] = Strings.InStr(Ugoki[1], Moji, ">", CompareMethod.Binary);
+						Gyo = Gyo + "," + Strings.Mid(Moji, Ugoki[1] + 1, Strings.InStr(Ugoki[1], Moji, "</td>", CompareMethod.Binary) - Ugoki[1] - 1);
+						Ugoki[1] = Strings.InStr(Ugoki[1], Moji, "<td", CompareMethod.Binary);
+					}
+					Fil.WriteLine(Gyo);
+					Ugoki[0] = Strings.InStr(Ugoki[2], Moji, DataGyo, CompareMethod.Binary);
+				}
+			}
+			Fil.Close();
+			Picture1.Cursor = Cursors.Default;
+		}
+		
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 		private void Command3_Click(System.Object eventSender, System.EventArgs eventArgs)
 		{
@@ -459,6 +521,13 @@ namespace Eturan
 			Label6.Visible = true;
 			FileSystem.Kill(Pas + "\\map.png");
 		}
+		private void Form1_Load(System.Object eventSender, System.EventArgs eventArgs)
+		{
+			Pas = Application.StartupPath;
+			Text1_Leave(Text1[Conversions.ToShort("0")], new System.EventArgs());
+			Text1_Leave(Text1[Conversions.ToShort("1")], new System.EventArgs());
+			Command4_Click(Command4, new System.EventArgs());
+		}
 		private void Label3_Change(ref short Index)
 		{
 			if (!(Operators.CompareString(Label3[Conversions.ToShort("0")].Text, "", false) == 0) & !(Operators.CompareString(Label3[Conversions.ToShort("0")].Text, "エラー", false) == 0))
@@ -485,6 +554,7 @@ namespace Eturan
 				{
 					Interaction.MsgBox("10分データは2008/6/25日以降になります。", MsgBoxStyle.OkOnly, null);
 					Text1[Conversions.ToShort("0")].Text = "2008/6/25";
+					Text1_Leave(Text1[Conversions.ToShort("0")], new System.EventArgs());
 				}
 			}
 		}
