@@ -24,7 +24,7 @@ namespace JmaServer
         public static void Main(string[] args)
         {
             List<string[]> day = null;
-            foreach (var line in File.ReadAllLines(Path.Combine(Path.GetDirectoryName(typeof(Program).Assembly.Location), "jma.txt")))
+            foreach (var line in File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "jma.txt")))
             {
                 var f = line.Split(' ');
                 if (line.StartsWith("#") || line.Trim() == "")

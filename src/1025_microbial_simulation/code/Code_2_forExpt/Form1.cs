@@ -231,6 +231,7 @@ namespace Eturan
 				}
 				
 				Picture1.Tag = 0;
+				Frame4.Tag = -1;
 			}
 			Picture1.Cursor = Cursors.Default;
 		}
