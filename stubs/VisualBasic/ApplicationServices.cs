@@ -5,9 +5,9 @@ using System.Windows.Forms;
 
 namespace Microsoft.VisualBasic.ApplicationServices
 {
-    public enum AuthenticationMode { Windows = 0, ApplicationDefined = 1 }
+    public enum AuthenticationMode { Windows = 0 }
 
-    public enum ShutdownMode { AfterMainFormCloses = 0, AfterAllFormsClose = 1 }
+    public enum ShutdownMode { AfterMainFormCloses = 0 }
 
     public class User
     {

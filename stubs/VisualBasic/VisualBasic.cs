@@ -9,7 +9,7 @@ namespace Microsoft.VisualBasic
 {
     public enum CompareMethod { Binary = 0, Text = 1 }
 
-    public enum VbStrConv { None = 0, Unicode = 64 }
+    public enum VbStrConv { Unicode = 64 }
 
     public enum MsgBoxStyle { OkOnly = 0 }
 
