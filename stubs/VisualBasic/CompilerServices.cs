@@ -1,9 +1,11 @@
 // Stand-in for Microsoft.VisualBasic.CompilerServices on Mono: the conversions, comparisons and
 // helpers that Eturan's converted code calls, with VB's rule that Nothing is "" or 0.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Reflection;
+using System.Windows.Forms;
 
 namespace Microsoft.VisualBasic.CompilerServices
 {
@@ -125,6 +127,9 @@ namespace Microsoft.VisualBasic.CompilerServices
 
         public static void EndApp()
         {
+            // Mono's MessageBox leaves its closed form owned by Form1; disposed now, its finalizer can't lay Form1 out through X after Exit.
+            foreach (Form form in new ArrayList(Application.OpenForms))
+                form.Dispose();
             Environment.Exit(0);
         }
     }

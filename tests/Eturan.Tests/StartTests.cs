@@ -42,9 +42,19 @@ namespace Eturan.Tests
             return ids.Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
         }
 
-        [Fact]
-        public void J10_MainOpensTheWindowAndExitEndsTheProgram()
+        // Moves the mouse to (x, y) in the window and clicks there, as a user does.
+        static void Click(string id, int x, int y)
         {
+            Process.Start("xdotool", "mousemove --window " + id + " " + x + " " + y + " click 1").WaitForExit();
+            Thread.Sleep(1500);
+        }
+
+        [Fact]
+        public void J10_MainOpensTheWindowAndExitEndsTheProgramAfterTheWarning()
+        {
+            var national = window.Get(f => f.Picture2.Location);
+            var region = window.Get(f => f.Picture1.Location);
+            var tenMinutes = window.Get(f => f.Option2[1].Bounds);
             var button = window.Get(f => f.Command3.Bounds);
             var before = Windows();
             var start = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Eturan.exe") + "\"") { UseShellExecute = false };
@@ -59,7 +69,12 @@ namespace Eturan.Tests
                 }
                 Assert.NotEmpty(opened);
                 Thread.Sleep(2000);
-                Process.Start("xdotool", "mousemove --window " + opened[0] + " " + (button.X + button.Width / 2) + " " + (button.Y + button.Height / 2) + " click 1").WaitForExit();
+                Click(opened[0], national.X + 720, national.Y + 49);
+                Click(opened[0], region.X + 384, region.Y + 160);
+                Click(opened[0], tenMinutes.X + tenMinutes.Width / 2, tenMinutes.Y + tenMinutes.Height / 2);
+                Process.Start("xdotool", "key Return").WaitForExit();
+                Thread.Sleep(1500);
+                Click(opened[0], button.X + button.Width / 2, button.Y + button.Height / 2);
                 Assert.True(eturan.WaitForExit(30000), "終了 did not end the program");
                 Assert.Equal(0, eturan.ExitCode);
             }
