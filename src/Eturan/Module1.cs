@@ -101,8 +101,15 @@ namespace Eturan
             Stream stmRes = (Stream)Res.GetResponseStream();
             StreamReader StrGut = default(StreamReader);
             StrGut = new StreamReader(stmRes, enc);
-            Inet_Str = StrGut.ReadToEnd();
-            StrGut.Close();
+            try
+            {
+                Inet_Str = StrGut.ReadToEnd();
+            }
+            finally
+            {
+                StrGut.Close();
+                Res.Close();
+            }
             return Inet_Str;
         }
 
@@ -117,7 +124,7 @@ namespace Eturan
 		{
 			float RTan;
 
-			RTan = (float)((Math.Atan(Y / (X + 0.00000000000000000001d)) - (X < 0 ? -1 : 0) * 3) * 180 / 3.14159);
+			RTan = (float)((Math.Atan(Y / (X + 0.00000000000000000001d)) - (X < 0 ? -1 : 0) * 3.14159) * 180 / 3.14159);
 			return RTan;
 		}
 

@@ -9,8 +9,6 @@ namespace Microsoft.VisualBasic
 {
     public enum CompareMethod { Binary = 0, Text = 1 }
 
-    public enum VbStrConv { Unicode = 64 }
-
     public enum MsgBoxStyle { OkOnly = 0 }
 
     public enum MsgBoxResult { Ok = 1, Cancel, Abort, Retry, Ignore, Yes, No }
@@ -72,14 +70,6 @@ namespace Microsoft.VisualBasic
             if (string.IsNullOrEmpty(Delimiter))
                 return new[] { Expression };
             return Limit < 1 ? Expression.Split(new[] { Delimiter }, StringSplitOptions.None) : Expression.Split(new[] { Delimiter }, Limit, StringSplitOptions.None);
-        }
-
-        // Strings in .NET are already Unicode, so the conversion to Unicode leaves the text as it is.
-        public static string StrConv(string str, VbStrConv Conversion, int LocaleID = 0)
-        {
-            if (Conversion != VbStrConv.Unicode)
-                throw new ArgumentException("Only VbStrConv.Unicode is offered.", nameof(Conversion));
-            return str;
         }
     }
 

@@ -103,5 +103,15 @@ namespace Eturan.Tests
                 Assert.Equal("観測地点：青梅", f.Label5[0].Text);
             });
         }
+
+        // RTan's angle in degrees: a negative X turns Atan's result by half a circle.
+        [Fact]
+        public void RTan_TurnsByHalfACircleWhenXIsNegative()
+        {
+            float x = 1, y = 1;
+            Assert.Equal(45, Module1.RTan(ref x, ref y), 2);
+            x = -1;
+            Assert.Equal(135, Module1.RTan(ref x, ref y), 2);
+        }
     }
 }

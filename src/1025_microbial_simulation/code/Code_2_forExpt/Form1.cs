@@ -298,7 +298,7 @@ namespace Eturan
 		private void Command1_Click(System.Object eventSender, System.EventArgs eventArgs)
 		{
 			string Moji;
-			short[] Ugoki = new short[4];
+			int[] Ugoki = new int[4];
 			string URLs;
 			
 			if (Picture1.Cursor == Cursors.WaitCursor)
@@ -312,10 +312,10 @@ namespace Eturan
 				URLs = "http://www.data.kishou.go.jp/meteo/cgi-bin/search.cgi?frame=1&graph=0&prefecture=105&observation=" + Conversions.ToString(obDT) + "&spot=" + Text2.Text + "&data=1&year=2004&month=3&day=23&mode=0&half=0";
 				Picture1.Cursor = Cursors.AppStarting;
 				Moji = Module1.Inet_Str(URLs);
-				Ugoki[0] = (short) Strings.InStr(Moji, "><B>", CompareMethod.Binary);
-				Ugoki[1] = (short) Strings.InStr(Ugoki[0] + 1, Moji, "</B>", CompareMethod.Binary);
-				Ugoki[2] = (short) Strings.InStr(Ugoki[1] + 1, Moji, "緯度", CompareMethod.Binary);
-				Ugoki[3] = (short) Strings.InStr(Ugoki[2] + 1, Moji, "<TR>", CompareMethod.Binary);
+				Ugoki[0] = Strings.InStr(Moji, "><B>", CompareMethod.Binary);
+				Ugoki[1] = Strings.InStr(Ugoki[0] + 1, Moji, "</B>", CompareMethod.Binary);
+				Ugoki[2] = Strings.InStr(Ugoki[1] + 1, Moji, "緯度", CompareMethod.Binary);
+				Ugoki[3] = Strings.InStr(Ugoki[2] + 1, Moji, "<TR>", CompareMethod.Binary);
 				if (Ugoki[0] > 0)
 				{
 					Label3[Conversions.ToShort("0")].Text = Strings.Mid(Moji, Ugoki[0] + 4, Ugoki[1] - Ugoki[0] - 4);
@@ -368,38 +368,44 @@ namespace Eturan
 			
 			Picture1.Cursor = Cursors.WaitCursor;
 			StreamWriter Fil = new StreamWriter(FileName, false, Encoding.GetEncoding("shift_jis"));
-			for (Hi = StaDey[0]; DateTime.Compare(Hi, StaDey[1]) <= 0; Hi = Hi.AddDays(1))
+			try
 			{
-				Label7.Text = Support.Format(Hi, "yyyy/mm/dd");
-				Label7.Refresh();
-				URLs = "http://www.data.jma.go.jp/obd/stats/etrn/view/" + (Option2[Conversions.ToShort("1")].Checked ? "10min" : "hourly") + "_";
-				if ((Module1.LoDT[i].Flg & 1) == 1)
-					URLs = URLs + "s1.php?prec_no=" + Conversions.ToString(Module1.LoDT[i].prNo) + "&block_no=" + Conversions.ToString(Module1.LoDT[i].No);
-				else
+				for (Hi = StaDey[0]; DateTime.Compare(Hi, StaDey[1]) <= 0; Hi = Hi.AddDays(1))
 				{
-					URLs = URLs + "a1.php?prec_no=" + Conversions.ToString(Module1.LoDT[i].prNo) + "&block_no=" + Support.Format(Module1.LoDT[i].No, "0000");
-				}
-				URLs = URLs + "&year=" + Conversions.ToString(Hi.Year) + "&month=" + Conversions.ToString(Hi.Month) + "&day=" + Conversions.ToString(Hi.Day) + "&view=";
-				Moji = Module1.Inet_Str(URLs);
-				
-				Ugoki[0] = Strings.InStr(Moji, DataGyo, CompareMethod.Binary);
-				while (Ugoki[0] > 0)
-				{
-					Ugoki[2] = Strings.InStr(Ugoki[0], Moji, "</tr>", CompareMethod.Binary);
-					Gyo = Support.Format(Hi, "yyyy/mm/dd");
-					Ugoki[1] = Strings.InStr(Ugoki[0], Moji, "<td", CompareMethod.Binary);
-					while (Ugoki[1] > 0 && Ugoki[1] < Ugoki[2])
+					Label7.Text = Support.Format(Hi, "yyyy/mm/dd");
+					Label7.Refresh();
+					URLs = "http://www.data.jma.go.jp/obd/stats/etrn/view/" + (Option2[Conversions.ToShort("1")].Checked ? "10min" : "hourly") + "_";
+					if ((Module1.LoDT[i].Flg & 1) == 1)
+						URLs = URLs + "s1.php?prec_no=" + Conversions.ToString(Module1.LoDT[i].prNo) + "&block_no=" + Conversions.ToString(Module1.LoDT[i].No);
+					else
 					{
-						Ugoki[1] = Strings.InStr(Ugoki[1], Moji, ">", CompareMethod.Binary);
-						Gyo = Gyo + "," + Strings.Mid(Moji, Ugoki[1] + 1, Strings.InStr(Ugoki[1], Moji, "</td>", CompareMethod.Binary) - Ugoki[1] - 1);
-						Ugoki[1] = Strings.InStr(Ugoki[1], Moji, "<td", CompareMethod.Binary);
+						URLs = URLs + "a1.php?prec_no=" + Conversions.ToString(Module1.LoDT[i].prNo) + "&block_no=" + Support.Format(Module1.LoDT[i].No, "0000");
 					}
-					Fil.WriteLine(Gyo);
-					Ugoki[0] = Strings.InStr(Ugoki[2], Moji, DataGyo, CompareMethod.Binary);
+					URLs = URLs + "&year=" + Conversions.ToString(Hi.Year) + "&month=" + Conversions.ToString(Hi.Month) + "&day=" + Conversions.ToString(Hi.Day) + "&view=";
+					Moji = Module1.Inet_Str(URLs);
+				
+					Ugoki[0] = Strings.InStr(Moji, DataGyo, CompareMethod.Binary);
+					while (Ugoki[0] > 0)
+					{
+						Ugoki[2] = Strings.InStr(Ugoki[0], Moji, "</tr>", CompareMethod.Binary);
+						Gyo = Support.Format(Hi, "yyyy/mm/dd");
+						Ugoki[1] = Strings.InStr(Ugoki[0], Moji, "<td", CompareMethod.Binary);
+						while (Ugoki[1] > 0 && Ugoki[1] < Ugoki[2])
+						{
+							Ugoki[1] = Strings.InStr(Ugoki[1], Moji, ">", CompareMethod.Binary);
+							Gyo = Gyo + "," + Strings.Mid(Moji, Ugoki[1] + 1, Strings.InStr(Ugoki[1], Moji, "</td>", CompareMethod.Binary) - Ugoki[1] - 1);
+							Ugoki[1] = Strings.InStr(Ugoki[1], Moji, "<td", CompareMethod.Binary);
+						}
+						Fil.WriteLine(Gyo);
+						Ugoki[0] = Strings.InStr(Ugoki[2], Moji, DataGyo, CompareMethod.Binary);
+					}
 				}
 			}
-			Fil.Close();
-			Picture1.Cursor = Cursors.Default;
+			finally
+			{
+				Fil.Close();
+				Picture1.Cursor = Cursors.Default;
+			}
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
@@ -909,7 +915,7 @@ namespace Eturan
 				}
 			}
 			
-			return Strings.StrConv(System.Text.Encoding.Unicode.GetString(Eu_In), (Microsoft.VisualBasic.VbStrConv)64, 0);
+			return System.Text.Encoding.GetEncoding("shift_jis").GetString(Eu_In);
 		}
 		public void Ken(ref int J)
 		{
@@ -936,8 +942,10 @@ namespace Eturan
 		public static Image CreateImage(string filename)
 		{
 			FileStream fs = new FileStream(filename, FileMode.Open, FileAccess.Read);
-			Image image = Image.FromStream(fs);
+			MemoryStream ms = new MemoryStream();
+			fs.CopyTo(ms);
 			fs.Close();
+			Image image = Image.FromStream(ms);
 			return image;
 		}
 
