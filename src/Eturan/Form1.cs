@@ -134,7 +134,7 @@ namespace Eturan
 				Combo2.Items.Add("▼地点");
 				Combo2.Text = "▼地点";
 				Module1.LoDT = new Module1.Locl[1];
-				Module1.LoDT[0].XY_Renamed = new short[4];
+				Module1.LoDT[0].XY = new short[4];
 				Module1.LoDT[0].E = new float[2];
 				Module1.LoDT[0].N = new float[2];
 				Module1.LoDtN = 0;
@@ -151,7 +151,7 @@ namespace Eturan
 					{
 						Module1.LoDtN = Convert.ToInt16(Module1.LoDtN + 1);
 						Module1.LoDT = (Module1.Locl[]) Utils.CopyArray((Array) Module1.LoDT, new Module1.Locl[Module1.LoDtN + 1]);
-						Module1.LoDT[Module1.LoDtN].XY_Renamed = new short[4];
+						Module1.LoDT[Module1.LoDtN].XY = new short[4];
 						Module1.LoDT[Module1.LoDtN].E = new float[2];
 						Module1.LoDT[Module1.LoDtN].N = new float[2];
 						Module1.LoDT[Module1.LoDtN].Thimei = Strings.Mid(Moji, Ugoki[0] + 5, Ugoki[1] - Ugoki[0] - 5);
@@ -160,7 +160,7 @@ namespace Eturan
 						i = 0;
 						do
 						{
-							Module1.LoDT[Module1.LoDtN].XY_Renamed[i] = Convert.ToInt16(Math.Round(Conversion.Val(Retuban0[i])));
+							Module1.LoDT[Module1.LoDtN].XY[i] = Convert.ToInt16(Math.Round(Conversion.Val(Retuban0[i])));
 							i = Convert.ToInt16(i + 1);
 						}
 						while (i <= 3);
@@ -461,7 +461,7 @@ namespace Eturan
 					
 					Module1.AjpN = Convert.ToInt16(Module1.AjpN + 1);
 					Module1.Ajp = (Module1.Edt[]) Utils.CopyArray((Array) Module1.Ajp, new Module1.Edt[Module1.AjpN + 1]);
-					Module1.Ajp[Module1.AjpN].XY_Renamed = new short[4];
+					Module1.Ajp[Module1.AjpN].XY = new short[4];
 					
 					Module1.Ajp[Module1.AjpN].Thimei = Strings.Mid(Moji, Ugoki[0] + 11, Ugoki[1] - Ugoki[0] - 11);
 					Retuban = Strings.Mid(Moji, Ugoki[2] + 8, Ugoki[3] - Ugoki[2] - 8);
@@ -469,17 +469,17 @@ namespace Eturan
 					i = 0;
 					do
 					{
-						Module1.Ajp[Module1.AjpN].XY_Renamed[i] = Convert.ToInt16(Math.Round(Conversion.Val(Retuban0[i])));
+						Module1.Ajp[Module1.AjpN].XY[i] = Convert.ToInt16(Math.Round(Conversion.Val(Retuban0[i])));
 						i = Convert.ToInt16(i + 1);
 					}
 					while (i <= 2);
 					if (k == 2)
 					{
-						Module1.Ajp[Module1.AjpN].XY_Renamed[i] = Conversions.ToShort(Math.Round(Conversion.Val(Retuban0[3])));
+						Module1.Ajp[Module1.AjpN].XY[i] = Conversions.ToShort(Math.Round(Conversion.Val(Retuban0[3])));
 					}
 					else
 					{
-						Module1.Ajp[Module1.AjpN].XY_Renamed[i] = Conversions.ToShort(Math.Round(Conversion.Val(Retuban0[5])));
+						Module1.Ajp[Module1.AjpN].XY[i] = Conversions.ToShort(Math.Round(Conversion.Val(Retuban0[5])));
 						
 					}
 					Module1.Ajp[Module1.AjpN].No = Convert.ToInt16(Math.Round(Conversion.Val(Strings.Mid(Moji, Ugoki[4] + 8, 2))));
@@ -596,7 +596,7 @@ namespace Eturan
 				
 				for (i = 1; i <= Module1.LoDtN; i++)
 				{
-					if (X >= Module1.LoDT[i].XY_Renamed[0] & X <= Module1.LoDT[i].XY_Renamed[2] & Y >= Module1.LoDT[i].XY_Renamed[1] & Y <= Module1.LoDT[i].XY_Renamed[3])
+					if (X >= Module1.LoDT[i].XY[0] & X <= Module1.LoDT[i].XY[2] & Y >= Module1.LoDT[i].XY[1] & Y <= Module1.LoDT[i].XY[3])
 					{
 						Picture1.Tag = 99;
 						ToolTip1.SetToolTip(Picture1, Module1.LoDT[i].Thimei);
@@ -712,7 +712,7 @@ namespace Eturan
 			{
 				for (i = 1; i <= Module1.LoDtN; i++)
 				{
-					if (X >= Module1.LoDT[i].XY_Renamed[0] & X <= Module1.LoDT[i].XY_Renamed[2] & Y >= Module1.LoDT[i].XY_Renamed[1] & Y <= Module1.LoDT[i].XY_Renamed[3])
+					if (X >= Module1.LoDT[i].XY[0] & X <= Module1.LoDT[i].XY[2] & Y >= Module1.LoDT[i].XY[1] & Y <= Module1.LoDT[i].XY[3])
 					{
 						if (Conversions.ToDouble(Frame4.Tag) == i)
 							break;
@@ -817,7 +817,7 @@ namespace Eturan
 			
 			for (i = 1; i <= Module1.AjpN; i++)
 			{
-				if (Module1.Ajp[i].XY_Renamed[0] <= X & Module1.Ajp[i].XY_Renamed[2] >= X & Module1.Ajp[i].XY_Renamed[1] <= Y & Module1.Ajp[i].XY_Renamed[3] >= Y)
+				if (Module1.Ajp[i].XY[0] <= X & Module1.Ajp[i].XY[2] >= X & Module1.Ajp[i].XY[1] <= Y & Module1.Ajp[i].XY[3] >= Y)
 				{
 					if (Operators.CompareString(ToolTip1.GetToolTip(Picture2), Module1.Ajp[i].Thimei, false) != 0)
 						Ken(ref i);

@@ -28,11 +28,11 @@ namespace Eturan
 			public short No;
 			public string Thimei;
 			[VBFixedArray(3)]
-			public short[] XY_Renamed;
+			public short[] XY;
 
 			public void Initialize()
 			{
-				XY_Renamed = new short[4];
+				XY = new short[4];
 			}
 		}
 
@@ -47,7 +47,7 @@ namespace Eturan
 			public short prNo;
 			public string Thimei;
 			[VBFixedArray(3)]
-			public short[] XY_Renamed;
+			public short[] XY;
 
 			public byte Flg;
 			[VBFixedArray(1)]
@@ -59,7 +59,7 @@ namespace Eturan
 
 			public void Initialize()
 			{
-				XY_Renamed = new short[4];
+				XY = new short[4];
 				E = new float[2];
 				N = new float[2];
 			}
@@ -72,7 +72,7 @@ namespace Eturan
 		{
 			public int N;
 			public int E;
-			public int Point_Renamed;
+			public int No;
 			public short m;
 			[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8)]
 			[VBFixedString(8)]
@@ -194,7 +194,7 @@ namespace Eturan
 
 			if (L < 10)
 			{
-				PointNo = "(" + Conversions.ToString(PointDt[I].Point_Renamed) + ")";
+				PointNo = "(" + Conversions.ToString(PointDt[I].No) + ")";
 				return PointNo;
 			}
 
