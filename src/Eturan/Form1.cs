@@ -95,8 +95,8 @@ namespace Eturan
 			if (((short) PrevRegionIndex) == Combo1.SelectedIndex)
 				return;
 			
-			Label3[Conversions.ToShort("0")].Text = "";
-			Label3[Conversions.ToShort("1")].Text = "";
+			Label3[0].Text = "";
+			Label3[1].Text = "";
 			
 			if (Combo1.SelectedIndex > 0)
 			{
@@ -114,7 +114,7 @@ namespace Eturan
 				this.Height = Convert.ToInt32(Support.TwipsToPixelsY(9783));
 				Label6.Visible = true;
 				Picture1.Visible = false;
-				Combo2.SelectedIndex = Conversions.ToInteger("0");
+				Combo2.SelectedIndex = 0;
 				Combo2.Enabled = false;
 				Command5.Enabled = false;
 			}
@@ -246,35 +246,35 @@ namespace Eturan
 				i = Convert.ToInt16(Combo2.SelectedIndex * 2 - 1);
 				lat = Convert.ToInt32(Math.Round((double)(float)(Module1.LoDT[i].N[0] * 1000f + Module1.LoDT[i].N[1] * 10f)));
 				lon = Convert.ToInt32(Math.Round((double)(float)(Module1.LoDT[i].E[0] * 1000f + Module1.LoDT[i].E[1] * 10f)));
-				Label5[Conversions.ToShort("0")].Text = "観測地点：" + Module1.LoDT[i].Thimei + Module1.PointNo(ref lat, ref lon);
-				Label5[Conversions.ToShort("1")].Text = "北緯" + Conversions.ToString(Module1.LoDT[i].N[0]) + "度" + Conversions.ToString(Module1.LoDT[i].N[1]) + "分";
-				Label5[Conversions.ToShort("2")].Text = "東経" + Conversions.ToString(Module1.LoDT[i].E[0]) + "度" + Conversions.ToString(Module1.LoDT[i].E[1]) + "分";
-				Label5[Conversions.ToShort("3")].Text = "標高：" + Conversions.ToString(Module1.LoDT[i].H) + "m";
+				Label5[0].Text = "観測地点：" + Module1.LoDT[i].Thimei + Module1.PointNo(ref lat, ref lon);
+				Label5[1].Text = "北緯" + Conversions.ToString(Module1.LoDT[i].N[0]) + "度" + Conversions.ToString(Module1.LoDT[i].N[1]) + "分";
+				Label5[2].Text = "東経" + Conversions.ToString(Module1.LoDT[i].E[0]) + "度" + Conversions.ToString(Module1.LoDT[i].E[1]) + "分";
+				Label5[3].Text = "標高：" + Conversions.ToString(Module1.LoDT[i].H) + "m";
 				if ((Module1.LoDT[i].Flg & 1) == 1)
 				{
-					Label5[Conversions.ToShort("4")].Text = "区分：観測所";
-					Option2[Conversions.ToShort("0")].Checked = true;
-					if (DateTime.Compare(StaDey[0], Conversions.ToDate("2008/6/25")) < 0 & Option2[Conversions.ToShort("1")].Checked)
+					Label5[4].Text = "区分：観測所";
+					Option2[0].Checked = true;
+					if (DateTime.Compare(StaDey[0], Conversions.ToDate("2008/6/25")) < 0 & Option2[1].Checked)
 					{
 						Interaction.MsgBox("10分データは2008/6/25日以降になります。", MsgBoxStyle.OkOnly, null);
-						Text1[Conversions.ToShort("0")].Text = "2008/6/25";
+						Text1[0].Text = "2008/6/25";
 					}
 				}
 				else
 				{
-					Label5[Conversions.ToShort("4")].Text = "区分：アメダス";
-					Option2[Conversions.ToShort("1")].Enabled = true;
+					Label5[4].Text = "区分：アメダス";
+					Option2[1].Enabled = true;
 				}
-				Label5[Conversions.ToShort("5")].Text = "観測項目：";
+				Label5[5].Text = "観測項目：";
 				j = 0;
 				do
 				{
 					if (((long)Module1.LoDT[i].Flg & (long)Math.Round(Math.Pow(2, j + 1))) > 0)
-						Label5[Conversions.ToShort("5")].Text = Label5[Conversions.ToShort("5")].Text + Strings.Mid("雨風温光雪", j + 1, 1);
+						Label5[5].Text = Label5[5].Text + Strings.Mid("雨風温光雪", j + 1, 1);
 					j = (short) (j + 1);
 				}
 				while (j <= 4);
-				Label5[Conversions.ToShort("6")].Text = "期間：" + Module1.LoDT[i].Kikan;
+				Label5[6].Text = "期間：" + Module1.LoDT[i].Kikan;
 				
 				
 				Frame4.Visible = true;
@@ -293,7 +293,7 @@ namespace Eturan
 			{
 				Command2.Enabled = false;
 			}
-			Label3[Conversions.ToShort("0")].Text = "";
+			Label3[0].Text = "";
 		}
 		private void Command1_Click(System.Object eventSender, System.EventArgs eventArgs)
 		{
@@ -318,10 +318,10 @@ namespace Eturan
 				Ugoki[3] = Strings.InStr(Ugoki[2] + 1, Moji, "<TR>", CompareMethod.Binary);
 				if (Ugoki[0] > 0)
 				{
-					Label3[Conversions.ToShort("0")].Text = Strings.Mid(Moji, Ugoki[0] + 4, Ugoki[1] - Ugoki[0] - 4);
-					Label3[Conversions.ToShort("1")].Text = Strings.Mid(Moji, Ugoki[2], Conversion.Int(Ugoki[3] - Ugoki[2] - 1));
-					if (Strings.InStr(Label3[Conversions.ToShort("0")].Text, "\x3000", CompareMethod.Binary) > 0)
-						Label3[Conversions.ToShort("0")].Text = Strings.Mid(Label3[Conversions.ToShort("0")].Text, 1, Strings.InStr(Label3[Conversions.ToShort("0")].Text, "\x3000", CompareMethod.Binary) - 1);
+					Label3[0].Text = Strings.Mid(Moji, Ugoki[0] + 4, Ugoki[1] - Ugoki[0] - 4);
+					Label3[1].Text = Strings.Mid(Moji, Ugoki[2], Conversion.Int(Ugoki[3] - Ugoki[2] - 1));
+					if (Strings.InStr(Label3[0].Text, "\x3000", CompareMethod.Binary) > 0)
+						Label3[0].Text = Strings.Mid(Label3[0].Text, 1, Strings.InStr(Label3[0].Text, "\x3000", CompareMethod.Binary) - 1);
 					break;
 				}
 				
@@ -331,7 +331,7 @@ namespace Eturan
 				}
 				else
 				{
-					Label3[Conversions.ToShort("0")].Text = "";
+					Label3[0].Text = "";
 					break;
 				}
 			}
@@ -374,7 +374,7 @@ namespace Eturan
 				{
 					Label7.Text = Support.Format(Hi, "yyyy/mm/dd");
 					Label7.Refresh();
-					URLs = "http://www.data.jma.go.jp/obd/stats/etrn/view/" + (Option2[Conversions.ToShort("1")].Checked ? "10min" : "hourly") + "_";
+					URLs = "http://www.data.jma.go.jp/obd/stats/etrn/view/" + (Option2[1].Checked ? "10min" : "hourly") + "_";
 					if ((Module1.LoDT[i].Flg & 1) == 1)
 						URLs = URLs + "s1.php?prec_no=" + Conversions.ToString(Module1.LoDT[i].prNo) + "&block_no=" + Conversions.ToString(Module1.LoDT[i].No);
 					else
@@ -511,7 +511,7 @@ namespace Eturan
 			Label6.Visible = true;
 			Picture1.Visible = false;
 			Label6.Text = "";
-			Combo1.SelectedIndex = Conversions.ToInteger("0");
+			Combo1.SelectedIndex = 0;
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
@@ -524,20 +524,20 @@ namespace Eturan
 			this.Width = Picture2.Width + 6;
 			this.Height = Picture2.Height + 150;
 			Picture2.Visible = true;
-			Label5[Conversions.ToShort("0")].Visible = true;
+			Label5[0].Visible = true;
 			Label6.Visible = true;
 			FileSystem.Kill(Pas + "\\map.png");
 		}
 		private void Form1_Load(System.Object eventSender, System.EventArgs eventArgs)
 		{
 			Pas = Application.StartupPath;
-			Text1_Leave(Text1[Conversions.ToShort("0")], new System.EventArgs());
-			Text1_Leave(Text1[Conversions.ToShort("1")], new System.EventArgs());
+			Text1_Leave(Text1[0], new System.EventArgs());
+			Text1_Leave(Text1[1], new System.EventArgs());
 			Command4_Click(Command4, new System.EventArgs());
 		}
 		private void Label3_Change(ref short Index)
 		{
-			if (!(Operators.CompareString(Label3[Conversions.ToShort("0")].Text, "", false) == 0) & !(Operators.CompareString(Label3[Conversions.ToShort("0")].Text, "エラー", false) == 0))
+			if (!(Operators.CompareString(Label3[0].Text, "", false) == 0) & !(Operators.CompareString(Label3[0].Text, "エラー", false) == 0))
 				Command2.Enabled = true;
 			else
 			{
@@ -557,11 +557,11 @@ namespace Eturan
 			if (Conversions.ToBoolean(NewLateBinding.LateGet(eventSender, null, "Checked", new object[]{}, null, null, null)))
 			{
 				Index = Option2.GetIndex((RadioButton) eventSender);
-				if (Index == Conversions.ToDouble("1") & Operators.CompareString(Label5[Conversions.ToShort("4")].Text, "区分：観測所", false) == 0 & DateTime.Compare(StaDey[0], Conversions.ToDate("2008/6/25")) < 0)
+				if (Index == 1 & Operators.CompareString(Label5[4].Text, "区分：観測所", false) == 0 & DateTime.Compare(StaDey[0], Conversions.ToDate("2008/6/25")) < 0)
 				{
 					Interaction.MsgBox("10分データは2008/6/25日以降になります。", MsgBoxStyle.OkOnly, null);
-					Text1[Conversions.ToShort("0")].Text = "2008/6/25";
-					Text1_Leave(Text1[Conversions.ToShort("0")], new System.EventArgs());
+					Text1[0].Text = "2008/6/25";
+					Text1_Leave(Text1[0], new System.EventArgs());
 				}
 			}
 		}
@@ -610,27 +610,27 @@ namespace Eturan
 						
 						WIy = Convert.ToInt32(Math.Round((double)(float)(Module1.LoDT[i].N[0] * 1000f + Module1.LoDT[i].N[1] * 10f)));
 						WIx = Convert.ToInt32(Math.Round((double)(float)(Module1.LoDT[i].E[0] * 1000f + Module1.LoDT[i].E[1] * 10f)));
-						Label5[Conversions.ToShort("0")].Text = "観測地点：" + Module1.LoDT[i].Thimei + Module1.PointNo(ref WIy, ref WIx);
-						Label5[Conversions.ToShort("1")].Text = "北緯" + Conversions.ToString(Module1.LoDT[i].N[0]) + "度" + Conversions.ToString(Module1.LoDT[i].N[1]) + "分";
-						Label5[Conversions.ToShort("2")].Text = "東経" + Conversions.ToString(Module1.LoDT[i].E[0]) + "度" + Conversions.ToString(Module1.LoDT[i].E[1]) + "分";
-						Label5[Conversions.ToShort("3")].Text = "標高：" + Conversions.ToString(Module1.LoDT[i].H) + "m";
+						Label5[0].Text = "観測地点：" + Module1.LoDT[i].Thimei + Module1.PointNo(ref WIy, ref WIx);
+						Label5[1].Text = "北緯" + Conversions.ToString(Module1.LoDT[i].N[0]) + "度" + Conversions.ToString(Module1.LoDT[i].N[1]) + "分";
+						Label5[2].Text = "東経" + Conversions.ToString(Module1.LoDT[i].E[0]) + "度" + Conversions.ToString(Module1.LoDT[i].E[1]) + "分";
+						Label5[3].Text = "標高：" + Conversions.ToString(Module1.LoDT[i].H) + "m";
 						
 						if ((Module1.LoDT[i].Flg & 1) == 1)
-							Label5[Conversions.ToShort("4")].Text = "区分：観測所";
+							Label5[4].Text = "区分：観測所";
 						else
 						{
-							Label5[Conversions.ToShort("4")].Text = "区分：アメダス";
+							Label5[4].Text = "区分：アメダス";
 						}
-						Label5[Conversions.ToShort("5")].Text = "観測項目：";
+						Label5[5].Text = "観測項目：";
 						y = 0;
 						do
 						{
 							if (((long)Module1.LoDT[i].Flg & (long)Math.Round(Math.Pow(2, y + 1))) > 0)
-								Label5[Conversions.ToShort("5")].Text = Label5[Conversions.ToShort("5")].Text + Strings.Mid("雨風温光雪", y + 1, 1);
+								Label5[5].Text = Label5[5].Text + Strings.Mid("雨風温光雪", y + 1, 1);
 							y = (short) (y + 1);
 						}
 						while (y <= 4);
-						Label5[Conversions.ToShort("6")].Text = "期間：" + Module1.LoDT[i].Kikan;
+						Label5[6].Text = "期間：" + Module1.LoDT[i].Kikan;
 						
 						
 						
@@ -729,27 +729,27 @@ namespace Eturan
 						
 						WIy = Convert.ToInt32(Math.Round((double)(float)(Module1.LoDT[i].N[0] * 1000f + Module1.LoDT[i].N[1] * 10f)));
 						WIx = Convert.ToInt32(Math.Round((double)(float)(Module1.LoDT[i].E[0] * 1000f + Module1.LoDT[i].E[1] * 10f)));
-						Label5[Conversions.ToShort("0")].Text = "観測地点：" + Module1.LoDT[i].Thimei + Module1.PointNo(ref WIy, ref WIx);
-						Label5[Conversions.ToShort("1")].Text = "北緯" + Conversions.ToString(Module1.LoDT[i].N[0]) + "度" + Conversions.ToString(Module1.LoDT[i].N[1]) + "分";
-						Label5[Conversions.ToShort("2")].Text = "東経" + Conversions.ToString(Module1.LoDT[i].E[0]) + "度" + Conversions.ToString(Module1.LoDT[i].E[1]) + "分";
-						Label5[Conversions.ToShort("3")].Text = "標高：" + Conversions.ToString(Module1.LoDT[i].H) + "m";
+						Label5[0].Text = "観測地点：" + Module1.LoDT[i].Thimei + Module1.PointNo(ref WIy, ref WIx);
+						Label5[1].Text = "北緯" + Conversions.ToString(Module1.LoDT[i].N[0]) + "度" + Conversions.ToString(Module1.LoDT[i].N[1]) + "分";
+						Label5[2].Text = "東経" + Conversions.ToString(Module1.LoDT[i].E[0]) + "度" + Conversions.ToString(Module1.LoDT[i].E[1]) + "分";
+						Label5[3].Text = "標高：" + Conversions.ToString(Module1.LoDT[i].H) + "m";
 						
 						if ((Module1.LoDT[i].Flg & 1) == 1)
-							Label5[Conversions.ToShort("4")].Text = "区分：観測所";
+							Label5[4].Text = "区分：観測所";
 						else
 						{
-							Label5[Conversions.ToShort("4")].Text = "区分：アメダス";
+							Label5[4].Text = "区分：アメダス";
 						}
-						Label5[Conversions.ToShort("5")].Text = "観測項目：";
+						Label5[5].Text = "観測項目：";
 						y = 0;
 						do
 						{
 							if (((long)Module1.LoDT[i].Flg & (long)Math.Round(Math.Pow(2, y + 1))) > 0)
-								Label5[Conversions.ToShort("5")].Text = Label5[Conversions.ToShort("5")].Text + Strings.Mid("雨風温光雪", y + 1, 1);
+								Label5[5].Text = Label5[5].Text + Strings.Mid("雨風温光雪", y + 1, 1);
 							y = (short) (y + 1);
 						}
 						while (y <= 4);
-						Label5[Conversions.ToShort("6")].Text = "期間：" + Module1.LoDT[i].Kikan;
+						Label5[6].Text = "期間：" + Module1.LoDT[i].Kikan;
 						
 						
 						
@@ -848,8 +848,8 @@ namespace Eturan
 		
 		private void Text2_TextChanged(System.Object eventSender, System.EventArgs eventArgs)
 		{
-			Label3[Conversions.ToShort("0")].Text = "";
-			Label3[Conversions.ToShort("1")].Text = "";
+			Label3[0].Text = "";
+			Label3[1].Text = "";
 			if (Conversion.Val(Text2.Text) > 0)
 				Command1.Enabled = true;
 			else
@@ -930,7 +930,7 @@ namespace Eturan
 			Picture1.Image = null;
 			Picture1.Image = CreateImage(Pas + "\\map.png");
 			Picture1.Visible = true;
-			Label5[Conversions.ToShort("0")].Visible = true;
+			Label5[0].Visible = true;
 			PngNo = (PngNo + 1) % 3;
 			FileSystem.Kill(Pas + "\\map.png");
 			this.Width = Picture1.Width + 6;
