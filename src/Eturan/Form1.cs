@@ -88,11 +88,10 @@ namespace Eturan
 			int[] Ugoki = new int[8];
 			string Retuban;
 			string[] Retuban0;
-			string[] Retuban1;
 			string URLs;
 			short j;
 			
-			if (((short) PrevRegionIndex) == Combo1.SelectedIndex)
+			if (PrevRegionIndex == Combo1.SelectedIndex)
 				return;
 			
 			Label3[0].Text = "";
@@ -150,7 +149,7 @@ namespace Eturan
 					if (Ugoki[0] > 0 && Ugoki[3] > Ugoki[1])
 					{
 						Module1.LoDtN = Convert.ToInt16(Module1.LoDtN + 1);
-						Module1.LoDT = (Module1.Locl[]) Utils.CopyArray((Array) Module1.LoDT, new Module1.Locl[Module1.LoDtN + 1]);
+						Module1.LoDT = (Module1.Locl[]) Utils.CopyArray(Module1.LoDT, new Module1.Locl[Module1.LoDtN + 1]);
 						Module1.LoDT[Module1.LoDtN].XY = new short[4];
 						Module1.LoDT[Module1.LoDtN].E = new float[2];
 						Module1.LoDT[Module1.LoDtN].N = new float[2];
@@ -198,15 +197,7 @@ namespace Eturan
 							}
 							else
 							{
-								ref Module1.Locl local = ref Module1.LoDT[Module1.LoDtN];
-								Retuban1 = new string[6];
-								Retuban1[0] = Retuban0[14];
-								Retuban1[1] = "/";
-								Retuban1[2] = Retuban0[15];
-								Retuban1[3] = "/";
-								Retuban1[4] = Retuban0[16];
-								Retuban1[5] = "まで";
-								local.Kikan = string.Concat(Retuban1);
+								Module1.LoDT[Module1.LoDtN].Kikan = Retuban0[14] + "/" + Retuban0[15] + "/" + Retuban0[16] + "まで";
 							}
 						}
 						else
@@ -223,8 +214,7 @@ namespace Eturan
 					}
 				}
 				
-				var loopTo = (short) Module1.LoDtN;
-				for (i = 1; i <= loopTo; i += 2)
+				for (i = 1; i <= Module1.LoDtN; i += 2)
 				{
 					if (Module1.LoDT[i].No > 0)
 						Combo2.Items.Add(Module1.LoDT[i].Thimei);
@@ -239,13 +229,12 @@ namespace Eturan
 		{
 			short i, j;
 			int lat, lon;
-			string[] Retuban;
 			
 			if (Combo2.SelectedIndex > 0)
 			{
 				i = Convert.ToInt16(Combo2.SelectedIndex * 2 - 1);
-				lat = Convert.ToInt32(Math.Round((double)(float)(Module1.LoDT[i].N[0] * 1000f + Module1.LoDT[i].N[1] * 10f)));
-				lon = Convert.ToInt32(Math.Round((double)(float)(Module1.LoDT[i].E[0] * 1000f + Module1.LoDT[i].E[1] * 10f)));
+				lat = Convert.ToInt32(Math.Round(Module1.LoDT[i].N[0] * 1000f + Module1.LoDT[i].N[1] * 10f));
+				lon = Convert.ToInt32(Math.Round(Module1.LoDT[i].E[0] * 1000f + Module1.LoDT[i].E[1] * 10f));
 				Label5[0].Text = "観測地点：" + Module1.LoDT[i].Thimei + Module1.PointNo(ref lat, ref lon);
 				Label5[1].Text = "北緯" + Conversions.ToString(Module1.LoDT[i].N[0]) + "度" + Conversions.ToString(Module1.LoDT[i].N[1]) + "分";
 				Label5[2].Text = "東経" + Conversions.ToString(Module1.LoDT[i].E[0]) + "度" + Conversions.ToString(Module1.LoDT[i].E[1]) + "分";
@@ -319,7 +308,7 @@ namespace Eturan
 				if (Ugoki[0] > 0)
 				{
 					Label3[0].Text = Strings.Mid(Moji, Ugoki[0] + 4, Ugoki[1] - Ugoki[0] - 4);
-					Label3[1].Text = Strings.Mid(Moji, Ugoki[2], Conversion.Int(Ugoki[3] - Ugoki[2] - 1));
+					Label3[1].Text = Strings.Mid(Moji, Ugoki[2], Ugoki[3] - Ugoki[2] - 1);
 					if (Strings.InStr(Label3[0].Text, "\x3000", CompareMethod.Binary) > 0)
 						Label3[0].Text = Strings.Mid(Label3[0].Text, 1, Strings.InStr(Label3[0].Text, "\x3000", CompareMethod.Binary) - 1);
 					break;
@@ -460,7 +449,7 @@ namespace Eturan
 					Ugoki[4] = Strings.InStr(Ugoki[3] + 1, Moji, "prec_no=", CompareMethod.Binary);
 					
 					Module1.AjpN = Convert.ToInt16(Module1.AjpN + 1);
-					Module1.Ajp = (Module1.Edt[]) Utils.CopyArray((Array) Module1.Ajp, new Module1.Edt[Module1.AjpN + 1]);
+					Module1.Ajp = (Module1.Edt[]) Utils.CopyArray(Module1.Ajp, new Module1.Edt[Module1.AjpN + 1]);
 					Module1.Ajp[Module1.AjpN].XY = new short[4];
 					
 					Module1.Ajp[Module1.AjpN].Thimei = Strings.Mid(Moji, Ugoki[0] + 11, Ugoki[1] - Ugoki[0] - 11);
@@ -568,16 +557,13 @@ namespace Eturan
 		
 		private void Picture1_MouseDown(System.Object eventSender, System.Windows.Forms.MouseEventArgs eventArgs)
 		{
-			short Button = System.Convert.ToInt16((int)eventArgs.Button / 1048576);
-			short Shift = System.Convert.ToInt16((int)Control.ModifierKeys / 65536);
 			float X = eventArgs.X;
 			float Y = eventArgs.Y;
 			
-			int WIy, PGy;
-			int WIx, PGx;
+			int WIy;
+			int WIx;
 			int i;
-			short y, x;
-			string[] Nums;
+			short y;
 			
 			
 			
@@ -587,7 +573,7 @@ namespace Eturan
 			if (! Module1.SelLook & MpPK > 0)
 			{
 				Module1.SelLook = true;
-				Combo2.SelectedIndex = Conversions.ToInteger(MpPK + (MpPK == Combo2.Items.Count ? - 1 : 0));
+				Combo2.SelectedIndex = MpPK + (MpPK == Combo2.Items.Count ? - 1 : 0);
 			}
 			else if (Module1.SelLook & MpPK > 0)
 			{
@@ -608,8 +594,8 @@ namespace Eturan
 						}
 						
 						
-						WIy = Convert.ToInt32(Math.Round((double)(float)(Module1.LoDT[i].N[0] * 1000f + Module1.LoDT[i].N[1] * 10f)));
-						WIx = Convert.ToInt32(Math.Round((double)(float)(Module1.LoDT[i].E[0] * 1000f + Module1.LoDT[i].E[1] * 10f)));
+						WIy = Convert.ToInt32(Math.Round(Module1.LoDT[i].N[0] * 1000f + Module1.LoDT[i].N[1] * 10f));
+						WIx = Convert.ToInt32(Math.Round(Module1.LoDT[i].E[0] * 1000f + Module1.LoDT[i].E[1] * 10f));
 						Label5[0].Text = "観測地点：" + Module1.LoDT[i].Thimei + Module1.PointNo(ref WIy, ref WIx);
 						Label5[1].Text = "北緯" + Conversions.ToString(Module1.LoDT[i].N[0]) + "度" + Conversions.ToString(Module1.LoDT[i].N[1]) + "分";
 						Label5[2].Text = "東経" + Conversions.ToString(Module1.LoDT[i].E[0]) + "度" + Conversions.ToString(Module1.LoDT[i].E[1]) + "分";
@@ -657,7 +643,7 @@ namespace Eturan
 							while (y <= 6);
 						}
 						if (MpPK > 0)
-							Combo2.SelectedIndex = Conversions.ToInteger(MpPK + (MpPK == Combo2.Items.Count ? - 1 : 0));
+							Combo2.SelectedIndex = MpPK + (MpPK == Combo2.Items.Count ? - 1 : 0);
 						break;
 					}
 				}
@@ -680,12 +666,11 @@ namespace Eturan
 			{
 				//地図上から選択中なので、地点リストの非表示に移行
 				Module1.SelLook = false;
-				var loopTo1 = Module1.AjpN;
-				for (y = 1; y <= loopTo1; y++)
+				for (y = 1; y <= Module1.AjpN; y++)
 				{
 					if (Module1.Ajp[y].No == MpPK * -1)
 					{
-						Combo1.SelectedIndex = Conversions.ToInteger(y);
+						Combo1.SelectedIndex = y;
 						break;
 					}
 				}
@@ -693,16 +678,13 @@ namespace Eturan
 		}
 		private void Picture1_MouseMove(System.Object eventSender, System.Windows.Forms.MouseEventArgs eventArgs)
 		{
-			short Button = System.Convert.ToInt16((int)eventArgs.Button / 1048576);
-			short Shift = System.Convert.ToInt16((int)Control.ModifierKeys / 65536);
 			float X = eventArgs.X;
 			float Y = eventArgs.Y;
 			
-			int WIy, PGy;
-			int WIx, PGx;
+			int WIy;
+			int WIx;
 			int i;
-			short y, x;
-			string[] Nums;
+			short y;
 			
 			
 			if (Module1.SelLook)
@@ -727,8 +709,8 @@ namespace Eturan
 						}
 						
 						
-						WIy = Convert.ToInt32(Math.Round((double)(float)(Module1.LoDT[i].N[0] * 1000f + Module1.LoDT[i].N[1] * 10f)));
-						WIx = Convert.ToInt32(Math.Round((double)(float)(Module1.LoDT[i].E[0] * 1000f + Module1.LoDT[i].E[1] * 10f)));
+						WIy = Convert.ToInt32(Math.Round(Module1.LoDT[i].N[0] * 1000f + Module1.LoDT[i].N[1] * 10f));
+						WIx = Convert.ToInt32(Math.Round(Module1.LoDT[i].E[0] * 1000f + Module1.LoDT[i].E[1] * 10f));
 						Label5[0].Text = "観測地点：" + Module1.LoDT[i].Thimei + Module1.PointNo(ref WIy, ref WIx);
 						Label5[1].Text = "北緯" + Conversions.ToString(Module1.LoDT[i].N[0]) + "度" + Conversions.ToString(Module1.LoDT[i].N[1]) + "分";
 						Label5[2].Text = "東経" + Conversions.ToString(Module1.LoDT[i].E[0]) + "度" + Conversions.ToString(Module1.LoDT[i].E[1]) + "分";
@@ -809,9 +791,7 @@ namespace Eturan
 		}
 		private void Picture2_MouseMove(System.Object eventSender, System.Windows.Forms.MouseEventArgs eventArgs)
 		{
-			short Button = System.Convert.ToInt16((int)eventArgs.Button / 1048576);
 			int i;
-			short Shift = System.Convert.ToInt16((int)Control.ModifierKeys / 65536);
 			float X = eventArgs.X;
 			float Y = eventArgs.Y;
 			

@@ -37,11 +37,6 @@ namespace Microsoft.VisualBasic.CompilerServices
             return checked((short)Math.Round(ToDouble(Value)));
         }
 
-        public static int ToInteger(string Value)
-        {
-            return checked((int)Math.Round(ToDouble(Value)));
-        }
-
         public static int ToInteger(object Value)
         {
             return checked((int)Math.Round(ToDouble(Value)));

@@ -88,11 +88,6 @@ namespace Microsoft.VisualBasic
             return double.TryParse(s.Substring(0, i), NumberStyles.Float, CultureInfo.InvariantCulture, out result) ? result : 0;
         }
 
-        public static int Int(int Number)
-        {
-            return Number;
-        }
-
         public static double Int(double Number)
         {
             return Math.Floor(Number);
