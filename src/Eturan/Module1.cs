@@ -86,31 +86,26 @@ namespace Eturan
 		public static string UTF8_SJis(ref byte[] bytIn)
 		{
 			var u8 = Encoding.GetEncoding("UTF-8");
-			string par2;
-			par2 = u8.GetString(bytIn);
-			return par2;
+			return u8.GetString(bytIn);
 		}
 
         public static string Inet_Str(string URL)
         {
             Encoding enc;
-            string Inet_Str;
             HttpWebRequest Req = (HttpWebRequest)WebRequest.Create (URL);
             HttpWebResponse Res = (HttpWebResponse)Req.GetResponse();
             enc = Encoding.GetEncoding("utf-8");
-            Stream stmRes = (Stream)Res.GetResponseStream();
-            StreamReader StrGut = default(StreamReader);
-            StrGut = new StreamReader(stmRes, enc);
+            Stream stmRes = Res.GetResponseStream();
+            StreamReader StrGut = new StreamReader(stmRes, enc);
             try
             {
-                Inet_Str = StrGut.ReadToEnd();
+                return StrGut.ReadToEnd();
             }
             finally
             {
                 StrGut.Close();
                 Res.Close();
             }
-            return Inet_Str;
         }
 
         public static void Inet_BFil(string URL, string OutFile)
@@ -122,19 +117,13 @@ namespace Eturan
 
 		public static float RTan(ref float X, ref float Y)
 		{
-			float RTan;
-
-			RTan = (float)((Math.Atan(Y / (X + 0.00000000000000000001d)) - (X < 0 ? -1 : 0) * 3.14159) * 180 / 3.14159);
-			return RTan;
+			return (float)((Math.Atan(Y / (X + 0.00000000000000000001d)) - (X < 0 ? -1 : 0) * 3.14159) * 180 / 3.14159);
 		}
 
 
 		public static float DerR(ref float R1, ref float R2)
 		{
-			float DerR;
-
-			DerR = R1 - R2 - (R1 - R2 < -180 ? -1 : 0) * 360 + (R1 - R2 > 180 ? -1 : 0) * 360;
-			return DerR;
+			return R1 - R2 - (R1 - R2 < -180 ? -1 : 0) * 360 + (R1 - R2 > 180 ? -1 : 0) * 360;
 		}
 
 		/// <summary>
@@ -149,11 +138,9 @@ namespace Eturan
 			int J = default;
 			int K;
 			int L;
-			string PointNo;
 			if (PointLood == false | N == 0)
 			{
-				PointNo = "";
-				return PointNo;
+				return "";
 			}
 
 			const double Div = 2d;
@@ -194,12 +181,10 @@ namespace Eturan
 
 			if (L < 10)
 			{
-				PointNo = "(" + Conversions.ToString(PointDt[I].No) + ")";
-				return PointNo;
+				return "(" + Conversions.ToString(PointDt[I].No) + ")";
 			}
 
-			PointNo = "";
-			return PointNo;
+			return "";
 		}
 	}
 }
