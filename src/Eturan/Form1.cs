@@ -258,7 +258,7 @@ namespace Eturan
 				j = 0;
 				do
 				{
-					if (((long)Module1.LoDT[i].Flg & (long)Math.Round(Math.Pow(2, j + 1))) > 0)
+					if ((Module1.LoDT[i].Flg & (long)Math.Round(Math.Pow(2, j + 1))) > 0)
 						Label5[5].Text = Label5[5].Text + Strings.Mid("雨風温光雪", j + 1, 1);
 					j = (short) (j + 1);
 				}
@@ -611,7 +611,7 @@ namespace Eturan
 						y = 0;
 						do
 						{
-							if (((long)Module1.LoDT[i].Flg & (long)Math.Round(Math.Pow(2, y + 1))) > 0)
+							if ((Module1.LoDT[i].Flg & (long)Math.Round(Math.Pow(2, y + 1))) > 0)
 								Label5[5].Text = Label5[5].Text + Strings.Mid("雨風温光雪", y + 1, 1);
 							y = (short) (y + 1);
 						}
@@ -726,7 +726,7 @@ namespace Eturan
 						y = 0;
 						do
 						{
-							if (((long)Module1.LoDT[i].Flg & (long)Math.Round(Math.Pow(2, y + 1))) > 0)
+							if ((Module1.LoDT[i].Flg & (long)Math.Round(Math.Pow(2, y + 1))) > 0)
 								Label5[5].Text = Label5[5].Text + Strings.Mid("雨風温光雪", y + 1, 1);
 							y = (short) (y + 1);
 						}
